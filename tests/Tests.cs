@@ -5,7 +5,7 @@ using Xunit;
 public class PickupTests
 {
     [Fact]
-    public void SaintGetsBugSpearsOnly()
+    public void SaintGetsNoPlainSpear()
     {
         new SaintNoSpear.SaintNoSpear();
         var saint = new Player { SlugCatClass = "Saint" };
